@@ -1,8 +1,5 @@
 using System;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
-using Android.OS;
 
 namespace Com.Seltetec.Mpos {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.seltetec.mpos']/class[@name='MPosIcKSNET']"

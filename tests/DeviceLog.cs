@@ -1,0 +1,37 @@
+using System;
+using System.IO;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>
+    /// Reads what the stand-in device received: one line per command, in its log file in the
+    /// temp folder.
+    /// </summary>
+    static class DeviceLog
+    {
+        public const int WiFi = 1;
+
+        /// <summary>
+        /// A device address of this test's own, with no log yet.
+        /// </summary>
+        public static string NewAddress(string name)
+        {
+            string address = name + "-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            File.Delete(PathOf(address));
+            return address;
+        }
+
+        public static string PathOf(string address) => Path.Combine(Path.GetTempPath(), "mpos-device-" + address + ".log");
+
+        public static string[] Lines(string address) =>
+            File.Exists(PathOf(address)) ? File.ReadAllLines(PathOf(address)) : new string[0];
+
+        public static void SetStatus(string address, int status) => File.WriteAllText(PathOf(address) + ".status", status.ToString());
+
+        public static void SetWifiPrinters(params string[] addresses) =>
+            File.WriteAllLines(Path.Combine(Path.GetTempPath(), "mpos-wifi-printers.txt"), addresses);
+    }
+}

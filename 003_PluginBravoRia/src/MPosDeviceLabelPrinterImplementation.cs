@@ -1,12 +1,7 @@
 using Android.App;
 using Android.Content;
-using Android.Content.PM;
 using Android.Graphics;
-using Android.Graphics.Drawables;
-using Android.OS;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using Plugin.BravoRia.Abstractions;
 using System;
 using System.Threading.Tasks;

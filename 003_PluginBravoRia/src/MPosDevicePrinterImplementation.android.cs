@@ -9,7 +9,6 @@ using System.Runtime.InteropServices;
 using Plugin.BravoRia.Abstractions;
 
 using Android.App;
-using Android.OS;
 using Android.Runtime;
 using Com.Seltetec.Mpos;
 using Com.Seltetec.Mpos.Print;

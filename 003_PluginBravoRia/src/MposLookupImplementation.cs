@@ -1,10 +1,8 @@
 using System;
 using Com.Seltetec.Mpos.Config.Util;
-using Android.Widget;
 using Android.App;
 using Android.Graphics;
 using System.Threading.Tasks;
-using Android.Views;
 using Android.Content;
 using Com.Seltetec.Mpos;
 using System.Collections.Generic;

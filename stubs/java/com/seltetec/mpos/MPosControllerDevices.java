@@ -150,7 +150,8 @@ public abstract class MPosControllerDevices {
             }
             return hex.toString();
         }
-        return String.valueOf(arg);
+        // Line breaks in text are shown escaped, so that a command stays on one line.
+        return String.valueOf(arg).replace("\r", "\\r").replace("\n", "\\n");
     }
 
     protected File logFile() {

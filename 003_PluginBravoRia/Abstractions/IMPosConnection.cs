@@ -1,0 +1,9 @@
+namespace Plugin.BravoRia.Abstractions
+{
+	/// <summary>
+	/// The connection a device holds; it has no members yet.
+	/// </summary>
+	public interface IMPosConnection
+	{
+	}
+}

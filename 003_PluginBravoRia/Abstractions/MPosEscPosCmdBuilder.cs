@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+
+namespace Plugin.BravoRia.Abstractions
+{
+	/// <summary>
+	/// Builds ESC/POS command bytes.
+	/// </summary>
+	public static class MPosEscPosCmdBuilder
+	{
+		/// <summary>
+		/// The commands that set the attribute's font, alignment, bold, underline, reverse and
+		/// size, followed by data; null when data is null or empty. A null attribute means the
+		/// defaults.
+		/// </summary>
+		public static byte[] getPrintTextCmd(byte[] data, MPosFontAttribute attribute)
+		{
+			if (data == null || data.Length == 0)
+			{
+				return null;
+			}
+			if (attribute == null)
+			{
+				attribute = new MPosFontAttribute();
+			}
+
+			var cmd = new List<byte>();
+			cmd.AddRange(new byte[] { 0x1B, 0x4D, (byte)attribute.FontType });                          // ESC M n
+			cmd.AddRange(new byte[] { 0x1B, 0x61, (byte)attribute.Alignment });                         // ESC a n
+			cmd.AddRange(new byte[] { 0x1B, 0x45, (byte)(attribute.Bold ? 1 : 0) });                    // ESC E n
+			cmd.AddRange(new byte[] { 0x1B, 0x2D, (byte)attribute.Underline });                         // ESC - n
+			cmd.AddRange(new byte[] { 0x1D, 0x42, (byte)(attribute.Reverse ? 1 : 0) });                 // GS B n
+			cmd.AddRange(new byte[] { 0x1D, 0x21, (byte)((int)attribute.Width | (int)attribute.Height) }); // GS ! n
+			cmd.AddRange(data);
+			return cmd.ToArray();
+		}
+	}
+}

@@ -1,9 +1,7 @@
 // Stand-in for the vendor SDK's MPosIcKSNET class (KSNET IC card reader), written from the bindings.
 package com.seltetec.mpos;
 
-import android.content.Context;
 import com.seltetec.mpos.event.EventCallbacks;
-import java.io.ByteArrayOutputStream;
 
 /**
  * Each request goes to the reader as a frame, logged as "<method> <frame in hex>":
@@ -14,15 +12,9 @@ import java.io.ByteArrayOutputStream;
  * buffer (or reply length) is missing or too small, or a length is out of range.
  * A card is in the reader from a successful credit or fallback transaction until a cancel.
  */
-public class MPosIcKSNET extends MPosControllerDevices {
+public class MPosIcKSNET extends IcCardReader {
     protected static final int MAXIMUN_POOL_SIZE = 4;
-    private static final byte STX = 0x02;
     private static final byte ETX = 0x03;
-    private static final byte RESPONSE_OK = 0x00;
-
-    public boolean isConnected;
-    public int mVirtualDevID = -1;
-    private boolean cardInserted;
 
     /** The parts of a frame, in order, as a reader of frames steps through them. */
     public enum KS_NET_STEP {
@@ -36,20 +28,6 @@ public class MPosIcKSNET extends MPosControllerDevices {
     }
 
     public MPosIcKSNET() {
-    }
-
-    @Override
-    public long openService(Context context) {
-        long result = super.openService(context);
-        isConnected = opened;
-        return result;
-    }
-
-    @Override
-    public long closeService(int timeout) {
-        long result = super.closeService(timeout);
-        isConnected = false;
-        return result;
     }
 
     @Override
@@ -115,35 +93,6 @@ public class MPosIcKSNET extends MPosControllerDevices {
         exchange("isDetectedIcCard", (byte) 'D', new byte[0], new byte[] {(byte) (cardInserted ? 1 : 0)}, reply, new int[1]);
     }
 
-    /** XOR of data[0..length) (as far as data goes). */
-    public byte getLRC(byte[] data, int length) {
-        byte lrc = 0;
-        for (int i = 0; data != null && i < length && i < data.length; i++) {
-            lrc ^= data[i];
-        }
-        return lrc;
-    }
-
-    /** The value of one hex digit character ('0'-'9', 'A'-'F', 'a'-'f'); 0 for any other byte. */
-    public byte CONVERTINT(byte digit) {
-        int value = Character.digit(digit, 16);
-        return (byte) (value < 0 ? 0 : value);
-    }
-
-    /** Hex digit text to the bytes it spells, two digits a byte ("0A1F" gives 0x0A 0x1F); odd text reads as if led by '0'. */
-    public byte[] convertHexaToInteger(byte[] hex) {
-        if (hex == null) {
-            return null;
-        }
-        int odd = hex.length % 2;
-        byte[] bytes = new byte[(hex.length + 1) / 2];
-        for (int i = 0; i < hex.length; i++) {
-            int pos = i + odd;
-            bytes[pos / 2] |= (byte) (CONVERTINT(hex[i]) << (pos % 2 == 0 ? 4 : 0));
-        }
-        return bytes;
-    }
-
     private long exchange(String command, byte commandId, byte[] request, byte[] reply, int[] replyLength) {
         return exchange(command, commandId, request, request, reply, replyLength);
     }
@@ -188,15 +137,5 @@ public class MPosIcKSNET extends MPosControllerDevices {
             System.arraycopy(data, 0, part, 0, length);
         }
         return part;
-    }
-
-    private static byte[] join(byte[]... parts) {
-        ByteArrayOutputStream out = new ByteArrayOutputStream();
-        for (byte[] part : parts) {
-            if (part != null) {
-                out.write(part, 0, part.length);
-            }
-        }
-        return out.toByteArray();
     }
 }

@@ -307,10 +307,8 @@ namespace Android.Runtime
 
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call<IntPtr> (36, jobject, jmethod, parms);
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Call<IntPtr> (36, jobject, jmethod, null);
-		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call<byte> (39, jobject, jmethod, parms) != 0;
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => Call<byte> (39, jobject, jmethod, null) != 0;
 		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call<sbyte> (42, jobject, jmethod, parms);
-		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) => Call<sbyte> (42, jobject, jmethod, null);
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call<int> (51, jobject, jmethod, parms);
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => Call<int> (51, jobject, jmethod, null);
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call<long> (54, jobject, jmethod, parms);
@@ -320,10 +318,8 @@ namespace Android.Runtime
 
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallNonvirtual<IntPtr> (66, jobject, jclass, jmethod, parms);
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtual<IntPtr> (66, jobject, jclass, jmethod, null);
-		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallNonvirtual<byte> (69, jobject, jclass, jmethod, parms) != 0;
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtual<byte> (69, jobject, jclass, jmethod, null) != 0;
 		public static sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallNonvirtual<sbyte> (72, jobject, jclass, jmethod, parms);
-		public static sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtual<sbyte> (72, jobject, jclass, jmethod, null);
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallNonvirtual<int> (81, jobject, jclass, jmethod, parms);
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtual<int> (81, jobject, jclass, jmethod, null);
 		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallNonvirtual<long> (84, jobject, jclass, jmethod, parms);

@@ -110,6 +110,22 @@ namespace Tests
             Assert.Empty(DeviceLog.Lines(address));
         }
 
+        class ShopPrinter : MPosControllerPrinter
+        {
+        }
+
+        [Fact]
+        public void AManagedSubclassDrivesTheNearestBoundJavaClass()
+        {
+            string address = DeviceLog.NewAddress("subclass");
+            var printer = new ShopPrinter();
+            printer.SelectInterface(DeviceLog.WiFi, address);
+
+            Assert.Equal(0, printer.OpenService(Application.Context));
+            Assert.Equal(0, printer.PrintText("from a subclass", new FontAttribute()));
+            Assert.StartsWith("printText from a subclass ", DeviceLog.Lines(address).Last());
+        }
+
         [Fact]
         public void TransactionModeHoldsLinesThatTheBufferCallsMeasureAndClear()
         {

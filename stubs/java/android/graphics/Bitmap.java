@@ -10,10 +10,6 @@ public class Bitmap {
         this.image = image;
     }
 
-    public static Bitmap createBitmap(int width, int height) {
-        return new Bitmap(new BufferedImage(width, height, BufferedImage.TYPE_INT_RGB));
-    }
-
     public int getWidth() {
         return image.getWidth();
     }

@@ -61,7 +61,7 @@ static class Program
         await printer.printText("Total               2.80\n", new MPosFontAttribute { Underline = MPosFontUnderline.FONT_UNDERLINE_ENABLE });
         await printer.printQRCode("https://example.com/receipt/42", 2, 1, 4, 1);
         await printer.cutPaper(true, false);
-        await printer.getFirmwareVersion(version => Console.WriteLine("Printer firmware: " + version.TrimEnd('\0')));
+        await printer.getFirmwareVersion(version => Console.WriteLine("Printer firmware: " + version));
         await printer.closeService();
 
         var label = (MPosControllerLabelPrinter)MPosDeviceFactory.Current.createDevice(MPosDeviceType.TYPE_LABEL_PRINTER);

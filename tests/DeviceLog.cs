@@ -29,7 +29,14 @@ namespace Tests
         public static string[] Lines(string address) =>
             File.Exists(PathOf(address)) ? File.ReadAllLines(PathOf(address)) : new string[0];
 
-        public static void SetStatus(string address, int status) => File.WriteAllText(PathOf(address) + ".status", status.ToString());
+        /// <summary>
+        /// Writes the device's status in one step, so that the device never reads a half-written file.
+        /// </summary>
+        public static void SetStatus(string address, int status)
+        {
+            File.WriteAllText(PathOf(address) + ".new", status.ToString());
+            File.Move(PathOf(address) + ".new", PathOf(address) + ".status", true);
+        }
 
         public static void SetWifiPrinters(params string[] addresses) =>
             File.WriteAllLines(Path.Combine(Path.GetTempPath(), "mpos-wifi-printers.txt"), addresses);

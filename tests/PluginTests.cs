@@ -45,6 +45,7 @@ namespace Tests
             Assert.Equal(0, await printer.printQRCode("https://example.com/r/2", 2, 1, 4, 1));
             Assert.Equal(0, await printer.directIO(new byte[] { 0x1B, 0x40 }));
             Assert.Equal(0, await printer.cutPaper(true, false));
+            Assert.Equal(0, await printer.cutPaper(false, true));
             Assert.Equal(0, await printer.closeService());
 
             Assert.Equal(new[] {
@@ -52,6 +53,7 @@ namespace Tests
                 "printQrCode https://example.com/r/2 2 1 4 1",
                 "directIO 1b40",
                 "directIO 1d564100",
+                "directIO 1d560100",
                 "closeService 0",
             }, DeviceLog.Lines(address).Skip(1));
         }
@@ -71,6 +73,18 @@ namespace Tests
             Assert.Equal(4u, await printer.checkPrinterStatus());
             Assert.Equal(new uint[] { 0, 4, 4 }, statuses);
 
+            // A status written at once after the poller stops is not raised, and a restarted
+            // poller raises each change once.
+            Assert.Equal(0, await printer.asbEnable(false));
+            DeviceLog.SetStatus(address, 6);
+            Thread.Sleep(100);
+            Assert.Equal(0, await printer.asbEnable(true));
+            WaitFor(() => statuses.Contains(6u));
+            DeviceLog.SetStatus(address, 7);
+            WaitFor(() => statuses.Contains(7u));
+            Thread.Sleep(100);
+            Assert.Equal(new uint[] { 0, 4, 4, 6, 7 }, statuses);
+
             await printer.closeService();
             DeviceLog.SetStatus(address, 5);
             Thread.Sleep(100);
@@ -88,6 +102,7 @@ namespace Tests
 
             Assert.Equal(0, await label.setWidth(400));
             Assert.Equal(0, await label.drawTextDeviceFont("Tea", 5, 5, '1', 1, 1, 0, 0, false, false, false, 0));
+            Assert.Equal(0, await label.drawBarcodeAztec("AZ", 1, 2, 3, false, 23, false, 1, null, 0));
             Assert.Equal(0, await label.printBuffer(2));
             Assert.Equal(0u, await label.checkPrinterStatus());
             Assert.Equal(0, await label.getFirmwareVersion(v => firmware = v));
@@ -95,8 +110,9 @@ namespace Tests
 
             Assert.Equal("MPOS-SIM 1.0", firmware);
             Assert.Equal("MPOS-SIM LABEL", model);
-            Assert.Equal(new[] { "setWidth 400", "drawTextDeviceFont Tea 5 5 1 1 1 0 0 false false false 0", "printBuffer 2" },
-                DeviceLog.Lines(address).Skip(1).Take(3));
+            Assert.Equal(new[] { "setWidth 400", "drawTextDeviceFont Tea 5 5 1 1 1 0 0 false false false 0",
+                "drawBarcodeAztec AZ 1 2 3 false 23 false 1 null 0", "printBuffer 2" },
+                DeviceLog.Lines(address).Skip(1).Take(4));
         }
 
         [Fact]
@@ -159,10 +175,14 @@ namespace Tests
             string address = DeviceLog.NewAddress("plugin-raw");
             var printer = await OpenPrinter(address);
 
-            Assert.Equal(1000, await printer.printText(new byte[0], null));
-            Assert.Equal(0, await printer.printText(new byte[] { 0x41, 0x0A }, new MPosFontAttribute()));
+            var bold = new MPosFontAttribute { Bold = true };
 
-            Assert.Equal(new[] { "directIO 410a" }, DeviceLog.Lines(address).Skip(1));
+            Assert.Equal(1000, await printer.printText(new byte[0], null));
+            Assert.Equal(0, await printer.printText(new byte[] { 0x41, 0x0A }, bold));
+
+            Assert.Equal(new[] { "directIO 1b4d001b61001b45011b2d001d42001d2100410a" }, DeviceLog.Lines(address).Skip(1));
+            Assert.Equal(new byte[] { 0x1B, 0x4D, 0x00, 0x1B, 0x61, 0x00, 0x1B, 0x45, 0x01, 0x1B, 0x2D, 0x00, 0x1D, 0x42, 0x00, 0x1D, 0x21, 0x00 },
+                printer.getFontAttributeCommand(bold));
             Assert.Equal(new byte[] { 0x1B, 0x4D, 0x02, 0x1B, 0x61, 0x00, 0x1B, 0x45, 0x01, 0x1B, 0x2D, 0x01, 0x1D, 0x42, 0x00, 0x1D, 0x21, 0x10, 0x41 },
                 MPosEscPosCmdBuilder.getPrintTextCmd(new byte[] { 0x41 }, new MPosFontAttribute {
                     FontType = MPosFontType.FONT_TYPE_C, Bold = true, Underline = MPosFontUnderline.FONT_UNDERLINE_ENABLE, Width = MPosFontWidth.FONT_WIDTH_2 }));
@@ -181,8 +201,13 @@ namespace Tests
             Assert.Equal(0, await printer.getFirmwareVersion(v => version = v));
             Assert.Equal(0, await printer.getPrintBufferSize(s => size = s));
 
-            Assert.Equal("MPOS-SIM 1.0", version.TrimEnd('\0'));
+            Assert.Equal("MPOS-SIM 1.0", version);
             Assert.True(size > 0);
+
+            version = null;
+            await printer.closeService();
+            Assert.Equal(1000, await printer.getFirmwareVersion(v => version = v));
+            Assert.Null(version);
         }
     }
 }

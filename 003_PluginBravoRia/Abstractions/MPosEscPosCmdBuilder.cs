@@ -8,9 +8,8 @@ namespace Plugin.BravoRia.Abstractions
 	public static class MPosEscPosCmdBuilder
 	{
 		/// <summary>
-		/// The commands that set the attribute's font, alignment, bold, underline, reverse and
-		/// size, followed by data; null when data is null or empty. A null attribute means the
-		/// defaults.
+		/// The attribute's commands (see getFontAttributeCmd) followed by data; null when data is
+		/// null or empty.
 		/// </summary>
 		public static byte[] getPrintTextCmd(byte[] data, MPosFontAttribute attribute)
 		{
@@ -18,20 +17,31 @@ namespace Plugin.BravoRia.Abstractions
 			{
 				return null;
 			}
+
+			var cmd = new List<byte>(getFontAttributeCmd(attribute));
+			cmd.AddRange(data);
+			return cmd.ToArray();
+		}
+
+		/// <summary>
+		/// The commands that set the attribute's font, alignment, bold, underline, reverse and
+		/// size. A null attribute means the defaults.
+		/// </summary>
+		public static byte[] getFontAttributeCmd(MPosFontAttribute attribute)
+		{
 			if (attribute == null)
 			{
 				attribute = new MPosFontAttribute();
 			}
 
-			var cmd = new List<byte>();
-			cmd.AddRange(new byte[] { 0x1B, 0x4D, (byte)attribute.FontType });                          // ESC M n
-			cmd.AddRange(new byte[] { 0x1B, 0x61, (byte)attribute.Alignment });                         // ESC a n
-			cmd.AddRange(new byte[] { 0x1B, 0x45, (byte)(attribute.Bold ? 1 : 0) });                    // ESC E n
-			cmd.AddRange(new byte[] { 0x1B, 0x2D, (byte)attribute.Underline });                         // ESC - n
-			cmd.AddRange(new byte[] { 0x1D, 0x42, (byte)(attribute.Reverse ? 1 : 0) });                 // GS B n
-			cmd.AddRange(new byte[] { 0x1D, 0x21, (byte)((int)attribute.Width | (int)attribute.Height) }); // GS ! n
-			cmd.AddRange(data);
-			return cmd.ToArray();
+			return new byte[] {
+				0x1B, 0x4D, (byte)attribute.FontType,                          // ESC M n
+				0x1B, 0x61, (byte)attribute.Alignment,                         // ESC a n
+				0x1B, 0x45, (byte)(attribute.Bold ? 1 : 0),                    // ESC E n
+				0x1B, 0x2D, (byte)attribute.Underline,                         // ESC - n
+				0x1D, 0x42, (byte)(attribute.Reverse ? 1 : 0),                 // GS B n
+				0x1D, 0x21, (byte)((int)attribute.Width | (int)attribute.Height) // GS ! n
+			};
 		}
 	}
 }

@@ -677,9 +677,7 @@ namespace Plugin.BravoRia
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeAztec : data = " + data + ", xPos = " + xPos + ", yPos = " + yPos);
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeAztec : size = " + size + ", extendedChannel = " + extendedChannel.ToString());
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeAztec : errorCorrectionLevel = " + errorCorrectionLevel + ", menuSymbol = " + menuSymbol.ToString());
-			// Calling ToString on optionalID throws NullReferenceException when it is null, before
-			// the printer is reached.
-			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeAztec : numberOfSymbols = " + numberOfSymbols + ", optionalID = " + optionalID.ToString());
+			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeAztec : numberOfSymbols = " + numberOfSymbols + ", optionalID = " + optionalID);
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeAztec : rotation = " + rotation);
 			long resultCode = 0;
 

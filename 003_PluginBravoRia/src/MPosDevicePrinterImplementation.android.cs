@@ -191,7 +191,7 @@ namespace Plugin.BravoRia
 
         public byte[] getFontAttributeCommand(MPosFontAttribute attribute)
         {
-            return null;
+            return MPosEscPosCmdBuilder.getFontAttributeCmd(attribute);
         }
 
         private byte[] getEncodedTextData(string data, MPosFontAttribute attribute = null)
@@ -396,12 +396,11 @@ namespace Plugin.BravoRia
             {
                 try
                 {
-                    // The command builder is used only as a check: when it returns null, nothing
-                    // is sent and 1000 is returned. When it succeeds, the raw data bytes are sent
-                    // unchanged, not the built command.
-                    if (MPosEscPosCmdBuilder.getPrintTextCmd(data, attribute) != null)
+                    // When the command builder returns null, nothing is sent and 1000 is returned.
+                    byte[] cmd = MPosEscPosCmdBuilder.getPrintTextCmd(data, attribute);
+                    if (cmd != null)
                     {
-                        result = mPosPrinter.DirectIO(data);
+                        result = mPosPrinter.DirectIO(cmd);
                     }
                 }
                 catch (System.Exception e)
@@ -467,10 +466,10 @@ namespace Plugin.BravoRia
 
         public async Task<int> cutPaper(bool feed, bool fullCut)
         {
-            // Builds a four-byte cut command, with byte 0 and byte 2 chosen by feed and fullCut.
+            // Builds a four-byte GS V cut command, with byte 2 chosen by feed and fullCut.
             // Because feed and fullCut are bools, the else-if branches are taken whenever the
             // first condition fails.
-            byte[] data = { (byte)0x08, (byte)0x56, (byte)0x00, (byte)0x00 };
+            byte[] data = { (byte)0x1D, (byte)0x56, (byte)0x00, (byte)0x00 };
 
             if (feed == true)
             {
@@ -611,11 +610,12 @@ namespace Plugin.BravoRia
                     // Polls the automatic status value about every 10 ms until cancelled. Because
                     // the method is async void, the task started in asbEnable finishes at this
                     // first await, so cancelPrinterStatusTask's Wait does not block until the loop
-                    // itself has stopped.
+                    // itself has stopped; the token is checked again before raising, so a status
+                    // read after cancelling is not raised.
                     await Task.Delay(10);
                     long status = mPosPrinter.ASB;
 
-                    if((statusUpdateEvent != null) && (status != oldStatus))
+                    if((statusUpdateEvent != null) && (status != oldStatus) && !token.IsCancellationRequested)
                     {
                         oldStatus = status;
                         statusUpdateEvent((uint)oldStatus);
@@ -783,19 +783,18 @@ namespace Plugin.BravoRia
 
         public async Task<int> getFirmwareVersion(Action<String> versionDelegate)
         {
-            // The firmware version is read into a fixed 25-byte buffer and decoded in full, so
-            // unused trailing bytes stay in the string as NUL characters.
+            // The firmware version is read into a fixed 25-byte buffer; the version ends where
+            // the NUL padding starts.
             Byte[] bytes = new Byte[25];
             string result = "";
 
             if (mPosPrinter != null)
             {          
                 mPosPrinter.GetFirmwareVersion(bytes);
-                result = Encoding.UTF8.GetString(bytes, 0, bytes.Length);
+                result = Encoding.UTF8.GetString(bytes, 0, bytes.Length).TrimEnd('\0');
             }
 
-            // A 25-byte decode never produces an empty string, so 1000 is returned only when
-            // mPosPrinter is null.
+            // 1000 is returned, and the delegate not called, when nothing was read.
             if (string.IsNullOrEmpty(result))
             {
                 return 1000;

@@ -24,6 +24,17 @@ namespace Tests
             return address;
         }
 
+        /// <summary>
+        /// A device address that the stand-in device cannot be reached at: a folder stands where
+        /// its log would be written.
+        /// </summary>
+        public static string NewUnreachableAddress(string name)
+        {
+            string address = NewAddress(name);
+            Directory.CreateDirectory(PathOf(address));
+            return address;
+        }
+
         public static string PathOf(string address) => Path.Combine(Path.GetTempPath(), "mpos-device-" + address + ".log");
 
         public static string[] Lines(string address) =>

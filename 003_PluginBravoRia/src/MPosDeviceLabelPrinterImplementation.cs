@@ -97,8 +97,7 @@ namespace Plugin.BravoRia
 		public async Task<int> openService(uint timeout = 3)
 		{
 			MPosDebug.WriteLine("LabelPrinterImplementation openService : START");
-			// Stays 0 when the controller is null or OpenService throws, so a 0 result does not by
-			// itself show that the printer opened.
+			// Stays 0 when the controller is null, and becomes 1000 when OpenService throws.
 			long resultCode = 0;
 
 			if (mPosLabelPrinter != null)
@@ -110,9 +109,9 @@ namespace Plugin.BravoRia
 				}
 				catch (Exception ex)
 				{
-					// The exception is logged and swallowed, and the method falls through to
-					// return the 0 set above.
+					// The exception is logged and swallowed, and 1000 is returned.
 					MPosDebug.WriteLine("MposLookupImplementation requestPairing : ex = " + ex);
+					resultCode = 1000;
 				}
 				MPosDebug.WriteLine("LabelPrinterImplementation openService : END");
 			}
@@ -126,7 +125,7 @@ namespace Plugin.BravoRia
 
 		/// <summary>
 		/// Closes the vendor service and drops every status subscriber. An exception is logged and
-		/// yields 0.
+		/// yields 1000.
 		/// </summary>
 		public async Task<int> closeService(uint closeTimeout = 0)
 		{
@@ -153,6 +152,7 @@ namespace Plugin.BravoRia
 			catch (Exception ex)
 			{
 				MPosDebug.WriteLine("LabelPrinterImplementation CloseService : ex = " + ex.Message);
+				resultCode = 1000;
 			}
 			MPosDebug.WriteLine("LabelPrinterImplementation CloseService : END");
 			return (int)resultCode;
@@ -742,22 +742,19 @@ namespace Plugin.BravoRia
 			return (int)resultCode;
 		}
 
-		/// <summary>
-		/// From here on the draw methods discard the vendor result and always return 0, so a failed
-		/// draw cannot be detected from the return value.
-		/// </summary>
 		public async Task<int> drawBarcodeIMB(string data, int xPos, int yPos, bool hri, int rotation)
 		{
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeIMB : START");
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeIMB : data = " + data + ", xPos = " + xPos + ", yPos = " + yPos);
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeIMB : hri = " + hri.ToString() + ", rotation = " + rotation);
+			long resultCode = 0;
 
 			if (mPosLabelPrinter != null)
 			{
-				mPosLabelPrinter.DrawBarcodeIMB(data, xPos, yPos, hri, rotation);
+				resultCode = mPosLabelPrinter.DrawBarcodeIMB(data, xPos, yPos, hri, rotation);
 			}
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeIMB : END");
-			return 0;
+			return (int)resultCode;
 		}
 
 		public async Task<int> drawBarcodeMSI(string data, int xPos, int yPos, int narrowWidth, int wideWidth, int height, int checkDigitSelection, bool printCheckDigit, int hri, int rotation)
@@ -768,13 +765,14 @@ namespace Plugin.BravoRia
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeMSI : height = " + height + ", checkDigitSelection = " + checkDigitSelection);
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeMSI : hri = " + hri.ToString() + ", rotation = " + rotation);
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeMSI : printCheckDigit = " + printCheckDigit.ToString());
+			long resultCode = 0;
 
 			if (mPosLabelPrinter != null)
 			{
-				mPosLabelPrinter.DrawBarcodeMSI(data, xPos, yPos, narrowWidth, wideWidth, height, checkDigitSelection, printCheckDigit, hri, rotation);
+				resultCode = mPosLabelPrinter.DrawBarcodeMSI(data, xPos, yPos, narrowWidth, wideWidth, height, checkDigitSelection, printCheckDigit, hri, rotation);
 			}
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeMSI : END");
-			return 0;
+			return (int)resultCode;
 		}
 
 		public async Task<int> drawBarcodePlessey(string data, int xPos, int yPos, int narrowWidth, int wideWidth, int height, bool printCheckDigit, int hri, int rotation)
@@ -785,13 +783,14 @@ namespace Plugin.BravoRia
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodePlessey : height = " + height + ", printCheckDigit = " + printCheckDigit.ToString());
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodePlessey : hri = " + hri.ToString() + ", rotation = " + rotation);
 
+			long resultCode = 0;
 
 			if (mPosLabelPrinter != null)
 			{
-				mPosLabelPrinter.DrawBarcodePlessey(data, xPos, yPos, narrowWidth, wideWidth, height, printCheckDigit, hri, rotation);
+				resultCode = mPosLabelPrinter.DrawBarcodePlessey(data, xPos, yPos, narrowWidth, wideWidth, height, printCheckDigit, hri, rotation);
 			}
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodePlessey : END");
-			return 0;
+			return (int)resultCode;
 		}
 
 		public async Task<int> drawBarcodeTLC39(string data, int xPos, int yPos, int narrowWidth, int wideWidth, int height, int rowHeightOfMicroPDF417, int narrowWidthOfMicroPDF417, int rotation)
@@ -801,13 +800,14 @@ namespace Plugin.BravoRia
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeTLC39 : narrowWidth = " + narrowWidth + ", wideWidth = " + wideWidth);
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeTLC39 : height = " + height + ", narrowWidthOfMicroPDF417 = " + narrowWidthOfMicroPDF417);
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeTLC39 : rowHeightOfMicroPDF417 = " + rowHeightOfMicroPDF417 + ", rotation = " + rotation);
+			long resultCode = 0;
 
 			if (mPosLabelPrinter != null)
 			{
-				mPosLabelPrinter.DrawBarcodeTLC39(data, xPos, yPos, narrowWidth, wideWidth, height, rowHeightOfMicroPDF417, narrowWidthOfMicroPDF417, rotation);
+				resultCode = mPosLabelPrinter.DrawBarcodeTLC39(data, xPos, yPos, narrowWidth, wideWidth, height, rowHeightOfMicroPDF417, narrowWidthOfMicroPDF417, rotation);
 			}
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeTLC39 : END");
-			return 0;
+			return (int)resultCode;
 		}
 
 		public async Task<int> drawBarcodeRSS(string data, int xPos, int yPos, int barcodeType, int magnification, int separatorHeight, int barcodeHeight, int segmentWidth, int rotation)
@@ -817,18 +817,16 @@ namespace Plugin.BravoRia
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeRSS : magnification = " + magnification + ", separatorHeight = " + separatorHeight);
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeRSS : barcodeHeight = " + barcodeHeight + ", segmentWidth = " + segmentWidth);
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeRSS : rotation = " + rotation);
+			long resultCode = 0;
 
 			if (mPosLabelPrinter != null)
 			{
-				mPosLabelPrinter.DrawBarcodeRSS(data, xPos, yPos, barcodeType, magnification, separatorHeight, barcodeHeight, segmentWidth, rotation);
+				resultCode = mPosLabelPrinter.DrawBarcodeRSS(data, xPos, yPos, barcodeType, magnification, separatorHeight, barcodeHeight, segmentWidth, rotation);
 			}
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeRSS : END");
-			return 0;
+			return (int)resultCode;
 		}
 
-		/// <summary>
-		/// Always returns 0 whatever the vendor call reports.
-		/// </summary>
 		public async Task<int> drawTextVectorFont(string data, int xPos, int yPos, char fontSelection, int fontWidth, int fontHeight, int rightSpace, int rotation, bool reverse, bool bold, bool italic, bool rightToLeft, int alignment)
 		{
 			MPosDebug.WriteLine("LabelPrinterImplementation drawTextVectorFont : START");
@@ -836,17 +834,18 @@ namespace Plugin.BravoRia
 			MPosDebug.WriteLine("LabelPrinterImplementation drawTextVectorFont : fontSelection = " + fontSelection.ToString() + ", fontWidth = " + fontWidth + ", fontHeight = " + fontHeight);
 			MPosDebug.WriteLine("LabelPrinterImplementation drawTextVectorFont : rightSpace = " + rightSpace + ", rotation = " + rotation + ", reverse = " + reverse.ToString());
 			MPosDebug.WriteLine("LabelPrinterImplementation drawTextVectorFont : bold = " + bold.ToString() + ", italic = " + italic.ToString() + ", rightToLeft = " + rightToLeft.ToString() + ", alignment = " + alignment);
+			long resultCode = 0;
 
 			if (mPosLabelPrinter != null)
 			{
-				mPosLabelPrinter.DrawTextVectorFont(data, xPos, yPos, fontSelection, fontWidth, fontHeight, rightSpace, rotation, reverse, bold, italic, rightToLeft, alignment);
+				resultCode = mPosLabelPrinter.DrawTextVectorFont(data, xPos, yPos, fontSelection, fontWidth, fontHeight, rightSpace, rotation, reverse, bold, italic, rightToLeft, alignment);
 			}
 			MPosDebug.WriteLine("LabelPrinterImplementation drawTextVectorFont : END");
-			return 0;
+			return (int)resultCode;
 		}
 
 		/// <summary>
-		/// Always returns 0. Unlike the vector-font version, this call has no italic flag.
+		/// Unlike the vector-font version, this call has no italic flag.
 		/// </summary>
 		public async Task<int> drawTextDeviceFont(string data, int xPos, int yPos, char fontSelection, int fontWidth, int fontHeight, int rightSpace, int rotation, bool reverse, bool bold, bool rightToLeft, int alignment)
 		{
@@ -854,13 +853,14 @@ namespace Plugin.BravoRia
 			MPosDebug.WriteLine("LabelPrinterImplementation drawTextDeviceFont : data = " + data + ", xPos = " + xPos + ", yPos = " + yPos + ", fontSelection = " + fontSelection.ToString());
 			MPosDebug.WriteLine("LabelPrinterImplementation drawTextDeviceFont : fontWidth = " + fontWidth + ", fontWidth = " + fontWidth + ", fontHeight = " + fontHeight + ", rightSpace = " + rightSpace);
 			MPosDebug.WriteLine("LabelPrinterImplementation drawTextDeviceFont : rotation = " + rotation + ", reverse = " + reverse.ToString() + ", bold = " + bold.ToString() + ", rightToLeft = " + rightToLeft.ToString() + ", alignment = " + alignment);
+			long resultCode = 0;
 
 			if (mPosLabelPrinter != null)
 			{
-				mPosLabelPrinter.DrawTextDeviceFont(data, xPos, yPos, fontSelection, fontWidth, fontHeight, rightSpace, rotation, reverse, bold, rightToLeft, alignment);
+				resultCode = mPosLabelPrinter.DrawTextDeviceFont(data, xPos, yPos, fontSelection, fontWidth, fontHeight, rightSpace, rotation, reverse, bold, rightToLeft, alignment);
 			}
 			MPosDebug.WriteLine("LabelPrinterImplementation drawTextDeviceFont : END");
-			return 0;
+			return (int)resultCode;
 		}
 
 		/// <summary>

@@ -72,8 +72,7 @@ namespace Plugin.BravoRia
         public async Task<int> openService(uint timeout = 3)
         { 
             MPosDebug.WriteLine("PrinterImplementation openService : START");
-            // If OpenService throws, the exception is logged and 0 is returned, the same value a
-            // successful open returns.
+            // If OpenService throws, the exception is logged and 1000 is returned.
             long result = 0;
 
             if (mPosPrinter != null)
@@ -86,6 +85,7 @@ namespace Plugin.BravoRia
                 catch (Exception ex)
                 {
                     MPosDebug.WriteLine("MposLookupImplementation requestPairing : ex = " + ex);
+                    result = 1000;
                 }
 
                 MPosDebug.WriteLine("PrinterImplementation openService : END");
@@ -101,8 +101,7 @@ namespace Plugin.BravoRia
         public async Task<int> closeService(uint closeTimeout = 0)
         {
             MPosDebug.WriteLine("PrinterImplementation closeService : START");
-            // closeService also returns 0 when an exception is thrown, so callers cannot tell a
-            // failure from success by the return value.
+            // closeService returns 1000 when an exception is thrown.
             long result = 0;
 
             try
@@ -125,6 +124,7 @@ namespace Plugin.BravoRia
             catch (Exception ex)
             {
                 MPosDebug.WriteLine("PrinterImplementation CloseService : ex = " + ex.Message);
+                result = 1000;
             }
 
             MPosDebug.WriteLine("PrinterImplementation CloseService : END");
@@ -790,11 +790,13 @@ namespace Plugin.BravoRia
 
             if (mPosPrinter != null)
             {          
-                mPosPrinter.GetFirmwareVersion(bytes);
-                result = Encoding.UTF8.GetString(bytes, 0, bytes.Length).TrimEnd('\0');
+                if (mPosPrinter.GetFirmwareVersion(bytes) == 0)
+                {
+                    result = Encoding.UTF8.GetString(bytes, 0, bytes.Length).TrimEnd('\0');
+                }
             }
 
-            // 1000 is returned, and the delegate not called, when nothing was read.
+            // 1000 is returned, and the delegate not called, when the read failed or gave nothing.
             if (string.IsNullOrEmpty(result))
             {
                 return 1000;

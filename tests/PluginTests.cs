@@ -115,14 +115,14 @@ namespace Tests
 
             Assert.Equal("MPOS-SIM 1.0", firmware);
             Assert.Equal("MPOS-SIM LABEL", model);
+            Assert.Equal(new[] { "setWidth 400", "drawTextDeviceFont Tea 5 5 1 1 1 0 0 false false false 0",
+                "drawBarcodeAztec AZ 1 2 3 false 23 false 1 null 0", "printBuffer 2" },
+                DeviceLog.Lines(address).Skip(1).Take(4));
 
             // A label printer that cannot be reached does not report a successful open.
             var unreachable = (MPosControllerLabelPrinter)MPosDeviceFactory.Current.createDevice(MPosDeviceType.TYPE_LABEL_PRINTER);
             unreachable.selectInterface((int)MPosInterfaceType.WiFi, DeviceLog.NewUnreachableAddress("plugin-label-unreachable"));
             Assert.NotEqual(0, await unreachable.openService());
-            Assert.Equal(new[] { "setWidth 400", "drawTextDeviceFont Tea 5 5 1 1 1 0 0 false false false 0",
-                "drawBarcodeAztec AZ 1 2 3 false 23 false 1 null 0", "printBuffer 2" },
-                DeviceLog.Lines(address).Skip(1).Take(4));
         }
 
         [Fact]

@@ -110,7 +110,7 @@ namespace Plugin.BravoRia
 				catch (Exception ex)
 				{
 					// The exception is logged and swallowed, and 1000 is returned.
-					MPosDebug.WriteLine("MposLookupImplementation requestPairing : ex = " + ex);
+					MPosDebug.WriteLine("LabelPrinterImplementation openService : ex = " + ex);
 					resultCode = 1000;
 				}
 				MPosDebug.WriteLine("LabelPrinterImplementation openService : END");
@@ -351,9 +351,7 @@ namespace Plugin.BravoRia
 			{
 				resultCode = mPosLabelPrinter.SetPrintingType(printingType);
 			}
-			// This END log line carries setCharacterset's name, so log lines from this method
-			// appear under that name.
-			MPosDebug.WriteLine("LabelPrinterImplementation setCharacterset : END");
+			MPosDebug.WriteLine("LabelPrinterImplementation setPrintingType : END");
 			return (int)resultCode;
 		}
 
@@ -383,8 +381,7 @@ namespace Plugin.BravoRia
 			{
 				resultCode = mPosLabelPrinter.SetBackFeedOption(bEnable, stepQuantity);
 			}
-			// Logged under setMargin's name.
-			MPosDebug.WriteLine("LabelPrinterImplementation setMargin : END");
+			MPosDebug.WriteLine("LabelPrinterImplementation setBackFeedOption : END");
 			return (int)resultCode;
 		}
 
@@ -560,7 +557,7 @@ namespace Plugin.BravoRia
 			{
 				resultCode = mPosLabelPrinter.DrawImageFile(filePath, startPosX, startPosY, width, brightness, isDithering);
 			}
-			MPosDebug.WriteLine("LabelPrinterImplementation drawImage : END");
+			MPosDebug.WriteLine("LabelPrinterImplementation drawImageFile : END");
 			return (int)resultCode;
 		}
 
@@ -602,12 +599,9 @@ namespace Plugin.BravoRia
 			return (int)resultCode;
 		}
 
-		/// <summary>
-		/// The START and END log lines carry drawBarcode1D's name.
-		/// </summary>
 		public async Task<int> drawBarcodeMaxiCode(string data, int xPos, int yPos, int mode)
 		{
-			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcode1D : START");
+			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeMaxiCode : START");
 			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeMaxiCode : data = " + data + ", xPos = " + xPos + ", yPos = " + yPos + ", mode = " + mode);
 			long resultCode = 0;
 
@@ -616,7 +610,7 @@ namespace Plugin.BravoRia
 
 				resultCode = mPosLabelPrinter.DrawBarcodeMaxiCode(data, xPos, yPos, mode);
 			}
-			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcode1D : END");
+			MPosDebug.WriteLine("LabelPrinterImplementation drawBarcodeMaxiCode : END");
 			return (int)resultCode;
 		}
 
@@ -888,11 +882,11 @@ namespace Plugin.BravoRia
 
 		/// <summary>
 		/// Same pattern as getFirmwareVersion: 1000 when no name was read, otherwise the delegate
-		/// runs and the method returns 0. Its START log line uses getFirmwareVersion's name.
+		/// runs and the method returns 0.
 		/// </summary>
 		public async Task<int> getModelName(Action<string> modelDelegate)
 		{
-			MPosDebug.WriteLine("LabelPrinterImplementation getFirmwareVersion : START");
+			MPosDebug.WriteLine("LabelPrinterImplementation getModelName : START");
 			string modelName = "";
 			if (mPosLabelPrinter != null)
 			{

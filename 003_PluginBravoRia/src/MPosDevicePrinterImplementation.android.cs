@@ -84,7 +84,7 @@ namespace Plugin.BravoRia
                 }
                 catch (Exception ex)
                 {
-                    MPosDebug.WriteLine("MposLookupImplementation requestPairing : ex = " + ex);
+                    MPosDebug.WriteLine("PrinterImplementation openService : ex = " + ex);
                     result = 1000;
                 }
 

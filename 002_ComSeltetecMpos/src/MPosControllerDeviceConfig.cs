@@ -10,7 +10,7 @@ namespace Com.Seltetec.Mpos
 	{
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.seltetec.mpos']/class[@name='MPosControllerDeviceConfig']/field[@name='MAXIMUN_POOL_SIZE']"
 		[Register ("MAXIMUN_POOL_SIZE")]
-		protected const int MaximunPoolSize = (int) 4;
+		protected const int MaximunPoolSize = 4;
 
 		/// <summary>
 		/// The field id is resolved once, on first access, and reused afterwards. Resolution is

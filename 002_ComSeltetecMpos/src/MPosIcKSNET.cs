@@ -7,7 +7,7 @@ namespace Com.Seltetec.Mpos {
 	public class MPosIcKSNET : global::Com.Seltetec.Mpos.MPosControllerDevices {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.seltetec.mpos']/class[@name='MPosIcKSNET']/field[@name='MAXIMUN_POOL_SIZE']"
 		[Register ("MAXIMUN_POOL_SIZE")]
-		protected const int MaximunPoolSize = (int) 4;
+		protected const int MaximunPoolSize = 4;
 
 		static IntPtr dataListeners_jfieldId;
 

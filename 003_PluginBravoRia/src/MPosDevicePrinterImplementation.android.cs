@@ -80,7 +80,7 @@ namespace Plugin.BravoRia
                 try
                 {
                     // The service is opened with a null Android context.
-                    result = mPosPrinter.OpenService((Android.Content.Context)null);
+                    result = mPosPrinter.OpenService(null);
                 }
                 catch (Exception ex)
                 {
@@ -469,7 +469,7 @@ namespace Plugin.BravoRia
             // Builds a four-byte GS V cut command, with byte 2 chosen by feed and fullCut.
             // Because feed and fullCut are bools, the else-if branches are taken whenever the
             // first condition fails.
-            byte[] data = { (byte)0x1D, (byte)0x56, (byte)0x00, (byte)0x00 };
+            byte[] data = { 0x1D, 0x56, 0x00, 0x00 };
 
             if (feed == true)
             {

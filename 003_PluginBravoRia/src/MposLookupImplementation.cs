@@ -49,9 +49,7 @@ namespace Plugin.BravoRia
 		{
 			// obj must be an Android Context; any other type throws InvalidCastException here. The
 			// lookup's result is returned as an int.
-			int ret = (int)MPosControllerLookup.RequestPairing ((Context)obj, printerName, pinCode, timeout);
-
-			return ret;
+			return (int)MPosControllerLookup.RequestPairing ((Context)obj, printerName, pinCode, timeout);
 		}
 
 		/// <summary>

@@ -61,9 +61,9 @@ namespace Plugin.BravoRia
 			// previous results; a null result from the lookup leaves it empty.
 			_pairedDeviceCollection.Clear ();
 
-			ICollection<Android.Bluetooth.BluetoothDevice> iCollection = MPosControllerLookup.BluetoothDevicesList;
-			if (iCollection != null) {
-				foreach(Android.Bluetooth.BluetoothDevice device in iCollection)
+			ICollection<Android.Bluetooth.BluetoothDevice> pairedDevices = MPosControllerLookup.BluetoothDevicesList;
+			if (pairedDevices != null) {
+				foreach(Android.Bluetooth.BluetoothDevice device in pairedDevices)
 				{
 					_pairedDeviceCollection.Add(new Plugin.BravoRia.Abstractions.MposConnectionInformation(){ IntefaceType = MPosInterfaceType.Bluetooth,Name = device.Name, MacAddress = device.Address });
 				}

@@ -264,7 +264,7 @@ namespace Plugin.BravoRia
 			{
 				resultCode = mPosLabelPrinter.PrintBuffer(numberOfCopies);
 			}
-			MPosDebug.WriteLine("PrinterImplementation printBuffer : END");
+			MPosDebug.WriteLine("LabelPrinterImplementation printBuffer : END");
 			return (int)resultCode;
 		}
 
